@@ -9,6 +9,7 @@
 #include <unistd.h>
 #include <X11/Xlib.h>
 #include <X11/XKBlib.h>
+#include <X11/Xutil.h>
 #include <X11/keysym.h>
 #include <X11/extensions/XTest.h>
 
@@ -18,6 +19,7 @@
 #define KEYEVENTF_KEYUP 2
 #define KEYEVENTF_UNICODE 4
 #define VK_RETURN 0x0D
+#define ABM_SETPOS 3
 
 typedef struct {
     uint32_t type;
@@ -51,13 +53,42 @@ int GetForegroundWindow(void)
     return (int)focus;
 }
 
+/* Activates again the window that GetForegroundWindow gave out (where hWnd is the first child
+   of its parent, the parent, as the window manager had it) by asking the window manager, so that
+   its toolkit takes the focus as on a click. */
 int SetForegroundWindow(int hWnd)
 {
     Display *d = XOpenDisplay(NULL);
+    Window w = (Window)hWnd, root, parent, *children = NULL;
+    unsigned int n = 0;
+    Window before, focus;
+    int revert;
+    XEvent e = {0};
     if (!d)
         return 0;
-    XSetInputFocus(d, (Window)hWnd, RevertToParent, CurrentTime);
+    if (XQueryTree(d, w, &root, &parent, &children, &n) && parent != root) {
+        if (children)
+            XFree(children);
+        children = NULL;
+        if (XQueryTree(d, parent, &root, &root, &children, &n) && n > 0 && children[0] == w)
+            w = parent;
+    }
+    if (children)
+        XFree(children);
+    e.xclient.type = ClientMessage;
+    e.xclient.window = w;
+    e.xclient.message_type = XInternAtom(d, "_NET_ACTIVE_WINDOW", False);
+    e.xclient.format = 32;
+    e.xclient.data.l[0] = 2;
+    e.xclient.data.l[1] = CurrentTime;
+    XGetInputFocus(d, &before, &revert);
+    XSendEvent(d, DefaultRootWindow(d), False, SubstructureRedirectMask | SubstructureNotifyMask, &e);
     XSync(d, False);
+    /* Windows has moved the focus when SetForegroundWindow returns: wait for the window manager. */
+    for (focus = before, n = 0; n < 200 && before != w && focus == before; n++) {
+        usleep(5000);
+        XGetInputFocus(d, &focus, &revert);
+    }
     XCloseDisplay(d);
     return 1;
 }
@@ -81,19 +112,27 @@ int SendMessage(int hWnd, unsigned int msg, int wParam, int lParam)
     return 0;
 }
 
-/* A keycode that the keymap leaves empty, for characters that it lacks. */
-static KeyCode spare_keycode(Display *d)
+/* The keycode that types ks, as a user would: the first key that has it unshifted or shifted
+   (so '(' is Shift+9, not a spare key that also has it), else a key the keymap leaves empty. */
+static KeyCode find_key(Display *d, KeySym ks, int *shifted, int *spare)
 {
-    int min, max, per, k;
+    int min, max, per, k, level;
     KeySym *map;
-    KeyCode spare = 0;
+    KeyCode code = 0, empty = 0;
     XDisplayKeycodes(d, &min, &max);
     map = XGetKeyboardMapping(d, min, max - min + 1, &per);
-    for (k = max; k >= min && !spare; k--)
+    for (k = min; k <= max && !code; k++) {
+        for (level = 0; level < 2 && level < per && !code; level++)
+            if (map[(k - min) * per + level] == ks) {
+                code = k;
+                *shifted = level;
+            }
         if (map[(k - min) * per] == NoSymbol)
-            spare = k;
+            empty = k;
+    }
     XFree(map);
-    return spare;
+    *spare = !code;
+    return code ? code : empty;
 }
 
 /* Plays each keyboard input through XTest to the window with the focus: a unicode character
@@ -101,16 +140,15 @@ static KeyCode spare_keycode(Display *d)
 unsigned int SendInput(unsigned int count, const char *inputs, int size)
 {
     Display *d = XOpenDisplay(NULL);
-    KeyCode shift, spare = 0;
+    KeyCode shift, code, mapped = 0;
+    KeySym ks;
     unsigned int i;
+    int down, shifted, spare;
     if (!d)
         return 0;
     shift = XKeysymToKeycode(d, XK_Shift_L);
     for (i = 0; i < count; i++) {
         const INPUT *in = (const INPUT *)(inputs + (size_t)i * size);
-        int down = !(in->ki.dwFlags & KEYEVENTF_KEYUP), shifted = 0;
-        KeySym ks;
-        KeyCode code;
         if (in->type != INPUT_KEYBOARD)
             continue;
         if (in->ki.dwFlags & KEYEVENTF_UNICODE)
@@ -120,37 +158,67 @@ unsigned int SendInput(unsigned int count, const char *inputs, int size)
             ks = XK_Return;
         else
             continue;
-        code = XKeysymToKeycode(d, ks);
-        if (!code && down && (spare = spare_keycode(d))) {
-            KeySym both[2] = {ks, ks};
-            XChangeKeyboardMapping(d, spare, 2, both, 1);
-            XSync(d, False);
-            usleep(50000);
-            code = spare;
-        }
+        down = !(in->ki.dwFlags & KEYEVENTF_KEYUP);
+        code = find_key(d, ks, &shifted, &spare);
         if (!code)
             continue;
-        shifted = code != spare && XkbKeycodeToKeysym(d, code, 0, 0) != ks && XkbKeycodeToKeysym(d, code, 0, 1) == ks;
+        if (spare && down) {
+            /* Mapped for the time of the key, with a pause so that clients read the new map. */
+            KeySym both[2] = {ks, ks};
+            XChangeKeyboardMapping(d, code, 2, both, 1);
+            XSync(d, False);
+            usleep(50000);
+            mapped = code;
+        }
         if (shifted && down)
             XTestFakeKeyEvent(d, shift, True, CurrentTime);
         XTestFakeKeyEvent(d, code, down, CurrentTime);
         if (shifted && !down)
             XTestFakeKeyEvent(d, shift, False, CurrentTime);
         XSync(d, False);
-        if (code == spare && !down) {
+        if (code == mapped && !down) {
             KeySym none[2] = {NoSymbol, NoSymbol};
             usleep(50000);
-            XChangeKeyboardMapping(d, spare, 2, none, 1);
+            XChangeKeyboardMapping(d, code, 2, none, 1);
             XSync(d, False);
-            spare = 0;
+            mapped = 0;
         }
     }
     XCloseDisplay(d);
     return count;
 }
 
-/* There are no other bars on this desktop: every strip is granted as asked. */
-unsigned int SHAppBarMessage(unsigned int msg, void *data)
+typedef struct {
+    uint32_t cbSize;
+    uintptr_t hWnd;
+    uint32_t uCallbackMessage;
+    uint32_t uEdge;
+    int32_t left, top, right, bottom;
+    intptr_t lParam;
+} APPBARDATA;
+
+/* There are no other bars on this desktop: every strip is granted as asked. The bar then fits
+   its strip whatever minimum size its toolkit asks of the window manager (Mono asks a width of
+   110 px for every form), as the strip is made its largest size. */
+unsigned int SHAppBarMessage(unsigned int msg, APPBARDATA *data)
 {
+    Display *d;
+    Window root, parent, *children = NULL;
+    unsigned int n;
+    XSizeHints hints;
+    long supplied;
+    if (msg == ABM_SETPOS && (d = XOpenDisplay(NULL))) {
+        if (XQueryTree(d, (Window)data->hWnd, &root, &parent, &children, &n)
+            && XGetWMNormalHints(d, parent, &hints, &supplied)) {
+            hints.flags |= PMaxSize;
+            hints.max_width = data->right - data->left;
+            hints.max_height = data->bottom - data->top;
+            XSetWMNormalHints(d, parent, &hints);
+            XSync(d, False);
+        }
+        if (children)
+            XFree(children);
+        XCloseDisplay(d);
+    }
     return 1;
 }
