@@ -39,7 +39,10 @@ namespace PTM
                 else if (action.StartsWith("SideBarForm"))
                 {
                     // The account is the signed-in one, whichever form of the name is used.
-                    Application.Run(new SideBarForm(engine.CurrUserName, engine));
+                    SideBarForm bar = new SideBarForm(engine.CurrUserName, engine);
+                    Application.Run(bar);
+                    // Mono's NotifyIcon does not join the form's components, so it goes here.
+                    bar.TaskBarIcon.Dispose();
                 }
                 else
                 {

@@ -37,7 +37,6 @@ namespace PTM.Tests
                 SideBarForm bar = (SideBarForm)f;
                 shown = bar.Location + " " + bar.Size + " " + bar.GroupName.Text + " " + bar.Controls["TrialLabel"].Text + " " + bar.Controls["label4"].Text;
                 bar.engine.furtherAction = "Exit";
-                bar.TaskBarIcon.Dispose();
                 bar.Close();
             });
             Assert.IsType<LogInForm>(forms[0]);
