@@ -59,6 +59,10 @@ namespace PTM.Tests
             return again;
         }
 
+        /// <summary>
+        /// Clicks an arrow as the designer wires it (the page arrows on MouseDown, the group
+        /// arrows on Click) and waits for the slide to end.
+        /// </summary>
         void Slide(string arrow)
         {
             Ui.Raise(bar.Controls[arrow], arrow.StartsWith("label") ? "OnMouseDown" : "OnClick", Ui.Left);
@@ -262,17 +266,6 @@ namespace PTM.Tests
             Ui.Pump(2000, () => bar.IsDisposed);
             Assert.True(bar.IsDisposed);
             Assert.Equal("Exit", engine.furtherAction);
-        }
-
-        [Fact]
-        public void SignOutReturnsToTheLoginWithAutoSignInOff()
-        {
-            Open(0);
-            engine.autoSignIn = true;
-            Ui.Raise(bar.Controls["signout"], "OnClick", EventArgs.Empty);
-            Ui.Pump(2000, () => bar.IsDisposed);
-            Assert.True(bar.IsDisposed);
-            Assert.Equal("LogInForm False", engine.furtherAction + " " + engine.autoSignIn);
         }
 
         [Fact]

@@ -122,7 +122,7 @@ namespace PTM.Tests
             typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
         }
 
-        public static MouseEventArgs Left = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
-        public static MouseEventArgs Right = new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0);
+        public static readonly MouseEventArgs Left = new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0);
+        public static readonly MouseEventArgs Right = new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0);
     }
 }
