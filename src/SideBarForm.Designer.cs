@@ -201,7 +201,7 @@ namespace PTM
             // RotateTimer
             // 
             this.RotateTimer.Interval = 1;
-            this.RotateTimer.Tick += new System.EventHandler(this.Timer_Tick2);
+            this.RotateTimer.Tick += new System.EventHandler(this.RotateTimer_Tick);
             // 
             // label1
             // 
@@ -385,7 +385,7 @@ namespace PTM
             this.GLeftArrow.Size = new System.Drawing.Size(11, 28);
             this.GLeftArrow.TabIndex = 19;
             this.GLeftArrow.MouseLeave += new System.EventHandler(this.arrow_MouseLeave);
-            this.GLeftArrow.Click += new System.EventHandler(this.label8_Click);
+            this.GLeftArrow.Click += new System.EventHandler(this.GLeftArrow_Click);
             this.GLeftArrow.MouseEnter += new System.EventHandler(this.arrow_MouseEnter);
             // 
             // GRightArrow
@@ -397,7 +397,7 @@ namespace PTM
             this.GRightArrow.Size = new System.Drawing.Size(11, 28);
             this.GRightArrow.TabIndex = 20;
             this.GRightArrow.MouseLeave += new System.EventHandler(this.arrow_MouseLeave);
-            this.GRightArrow.Click += new System.EventHandler(this.label9_Click);
+            this.GRightArrow.Click += new System.EventHandler(this.GRightArrow_Click);
             this.GRightArrow.MouseEnter += new System.EventHandler(this.arrow_MouseEnter);
             // 
             // MContextMenuStrip
@@ -548,7 +548,7 @@ namespace PTM
             this.ShowInTaskbar = false;
             this.TargetOpacity = 0.85;
             this.Text = "PTM";
-            this.Load += new System.EventHandler(this.Form3_Load);
+            this.Load += new System.EventHandler(this.SideBarForm_Load);
             this.SizeChanged += new System.EventHandler(this.SideBarForm_SizeChanged);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             this.ResumeLayout(false);
