@@ -36,10 +36,10 @@ namespace PTM
             this.TaskBarIcon = new System.Windows.Forms.NotifyIcon(this.components);
             this.ClockTimer = new System.Windows.Forms.Timer(this.components);
             this.RotateTimer = new System.Windows.Forms.Timer(this.components);
-            this.label1 = new System.Windows.Forms.Label();
-            this.label2 = new System.Windows.Forms.Label();
-            this.label3 = new System.Windows.Forms.Label();
-            this.label4 = new System.Windows.Forms.Label();
+            this.timeLabel = new System.Windows.Forms.Label();
+            this.TLeftArrow = new System.Windows.Forms.Label();
+            this.TRightArrow = new System.Windows.Forms.Label();
+            this.dateLabel = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
             this.label6 = new System.Windows.Forms.Label();
             this.GroupName = new System.Windows.Forms.Label();
@@ -203,53 +203,53 @@ namespace PTM
             this.RotateTimer.Interval = 1;
             this.RotateTimer.Tick += new System.EventHandler(this.RotateTimer_Tick);
             // 
-            // label1
+            // timeLabel
             // 
-            this.label1.AutoSize = true;
-            this.label1.BackColor = System.Drawing.Color.Transparent;
-            this.label1.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
-            this.label1.ForeColor = System.Drawing.Color.WhiteSmoke;
-            this.label1.Image = global::PTM.Properties.Resources.timeLabelImage;
-            this.label1.Location = new System.Drawing.Point(0, 0);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(0, 15);
-            this.label1.TabIndex = 12;
+            this.timeLabel.AutoSize = true;
+            this.timeLabel.BackColor = System.Drawing.Color.Transparent;
+            this.timeLabel.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+            this.timeLabel.ForeColor = System.Drawing.Color.WhiteSmoke;
+            this.timeLabel.Image = global::PTM.Properties.Resources.timeLabelImage;
+            this.timeLabel.Location = new System.Drawing.Point(0, 0);
+            this.timeLabel.Name = "timeLabel";
+            this.timeLabel.Size = new System.Drawing.Size(0, 15);
+            this.timeLabel.TabIndex = 12;
             // 
-            // label2
+            // TLeftArrow
             // 
-            this.label2.BackColor = System.Drawing.Color.Transparent;
-            this.label2.Image = global::PTM.Properties.Resources.Prev_Arrow;
-            this.label2.Location = new System.Drawing.Point(0, 0);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(25, 25);
-            this.label2.TabIndex = 13;
-            this.label2.MouseLeave += new System.EventHandler(this.arrow_MouseLeave);
-            this.label2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.label2_MouseDown);
-            this.label2.MouseEnter += new System.EventHandler(this.arrow_MouseEnter);
+            this.TLeftArrow.BackColor = System.Drawing.Color.Transparent;
+            this.TLeftArrow.Image = global::PTM.Properties.Resources.Prev_Arrow;
+            this.TLeftArrow.Location = new System.Drawing.Point(0, 0);
+            this.TLeftArrow.Name = "TLeftArrow";
+            this.TLeftArrow.Size = new System.Drawing.Size(25, 25);
+            this.TLeftArrow.TabIndex = 13;
+            this.TLeftArrow.MouseLeave += new System.EventHandler(this.arrow_MouseLeave);
+            this.TLeftArrow.MouseDown += new System.Windows.Forms.MouseEventHandler(this.TLeftArrow_MouseDown);
+            this.TLeftArrow.MouseEnter += new System.EventHandler(this.arrow_MouseEnter);
             // 
-            // label3
+            // TRightArrow
             // 
-            this.label3.BackColor = System.Drawing.Color.Transparent;
-            this.label3.Image = global::PTM.Properties.Resources.Next_Arrow;
-            this.label3.Location = new System.Drawing.Point(0, 0);
-            this.label3.Name = "label3";
-            this.label3.Size = new System.Drawing.Size(25, 25);
-            this.label3.TabIndex = 14;
-            this.label3.MouseLeave += new System.EventHandler(this.arrow_MouseLeave);
-            this.label3.MouseDown += new System.Windows.Forms.MouseEventHandler(this.label3_MouseDown);
-            this.label3.MouseEnter += new System.EventHandler(this.arrow_MouseEnter);
+            this.TRightArrow.BackColor = System.Drawing.Color.Transparent;
+            this.TRightArrow.Image = global::PTM.Properties.Resources.Next_Arrow;
+            this.TRightArrow.Location = new System.Drawing.Point(0, 0);
+            this.TRightArrow.Name = "TRightArrow";
+            this.TRightArrow.Size = new System.Drawing.Size(25, 25);
+            this.TRightArrow.TabIndex = 14;
+            this.TRightArrow.MouseLeave += new System.EventHandler(this.arrow_MouseLeave);
+            this.TRightArrow.MouseDown += new System.Windows.Forms.MouseEventHandler(this.TRightArrow_MouseDown);
+            this.TRightArrow.MouseEnter += new System.EventHandler(this.arrow_MouseEnter);
             // 
-            // label4
+            // dateLabel
             // 
-            this.label4.AutoSize = true;
-            this.label4.BackColor = System.Drawing.Color.Transparent;
-            this.label4.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
-            this.label4.ForeColor = System.Drawing.Color.WhiteSmoke;
-            this.label4.Image = global::PTM.Properties.Resources.dateLabelImage;
-            this.label4.Location = new System.Drawing.Point(0, 0);
-            this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(0, 15);
-            this.label4.TabIndex = 15;
+            this.dateLabel.AutoSize = true;
+            this.dateLabel.BackColor = System.Drawing.Color.Transparent;
+            this.dateLabel.Font = new System.Drawing.Font("Arial", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+            this.dateLabel.ForeColor = System.Drawing.Color.WhiteSmoke;
+            this.dateLabel.Image = global::PTM.Properties.Resources.dateLabelImage;
+            this.dateLabel.Location = new System.Drawing.Point(0, 0);
+            this.dateLabel.Name = "dateLabel";
+            this.dateLabel.Size = new System.Drawing.Size(0, 15);
+            this.dateLabel.TabIndex = 15;
             // 
             // label5
             // 
@@ -535,10 +535,10 @@ namespace PTM
             this.Controls.Add(this.label6);
             this.Controls.Add(this.label5);
             this.Controls.Add(this.TemplatesPanel);
-            this.Controls.Add(this.label2);
-            this.Controls.Add(this.label3);
-            this.Controls.Add(this.label1);
-            this.Controls.Add(this.label4);
+            this.Controls.Add(this.TLeftArrow);
+            this.Controls.Add(this.TRightArrow);
+            this.Controls.Add(this.timeLabel);
+            this.Controls.Add(this.dateLabel);
             this.Controls.Add(this.pictureBox1);
             this.DoubleBuffered = true;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
@@ -560,10 +560,10 @@ namespace PTM
         public System.Windows.Forms.Panel TemplatesPanel;
         private System.Windows.Forms.Timer ClockTimer;
         private System.Windows.Forms.Timer RotateTimer;
-        private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.Label label2;
-        private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label timeLabel;
+        private System.Windows.Forms.Label TLeftArrow;
+        private System.Windows.Forms.Label TRightArrow;
+        private System.Windows.Forms.Label dateLabel;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.Label label6;
         public System.Windows.Forms.Label GroupName;

@@ -35,7 +35,7 @@ namespace PTM.Tests
             var forms = Ui.Answer(Main, f => SignIn(f, "anna", true), f =>
             {
                 SideBarForm bar = (SideBarForm)f;
-                shown = bar.Location + " " + bar.Size + " " + bar.GroupName.Text + " " + bar.Controls["TrialLabel"].Text + " " + bar.Controls["label4"].Text;
+                shown = bar.Location + " " + bar.Size + " " + bar.GroupName.Text + " " + bar.Controls["TrialLabel"].Text + " " + bar.Controls["dateLabel"].Text;
                 bar.engine.furtherAction = "Exit";
                 bar.Close();
             });

@@ -65,13 +65,13 @@ namespace PTM.Tests
         /// </summary>
         void Slide(string arrow)
         {
-            Ui.Raise(bar.Controls[arrow], arrow.StartsWith("label") ? "OnMouseDown" : "OnClick", Ui.Left);
+            Ui.Raise(bar.Controls[arrow], arrow.StartsWith("T") ? "OnMouseDown" : "OnClick", Ui.Left);
             Ui.Pump(800);
         }
 
         string Page()
         {
-            return Shown() + " page " + bar.Controls["pageLabel"].Text + (bar.Controls["label2"].Visible ? " back" : "") + (bar.Controls["label3"].Visible ? " next" : "");
+            return Shown() + " page " + bar.Controls["pageLabel"].Text + (bar.Controls["TLeftArrow"].Visible ? " back" : "") + (bar.Controls["TRightArrow"].Visible ? " next" : "");
         }
 
         [Fact]
@@ -79,9 +79,9 @@ namespace PTM.Tests
         {
             Open(7);
             Assert.Equal("T0,T1,T2,T3,T4 page 1 next", Page());
-            Slide("label3");
+            Slide("TRightArrow");
             Assert.Equal("T5,T6 page 2 back", Page());
-            Slide("label2");
+            Slide("TLeftArrow");
             Assert.Equal("T0,T1,T2,T3,T4 page 1 next", Page());
         }
 
@@ -107,7 +107,7 @@ namespace PTM.Tests
             }
             engine.saveData();
             bar = Ui.Bar(engine);
-            Slide("label3");
+            Slide("TRightArrow");
             Slide("GRightArrow");
             Assert.Equal("U0,U1,U2,U3,U4 page 1 next", Page());
         }
@@ -137,7 +137,7 @@ namespace PTM.Tests
         public void AddingOnTheLastPageShowsTheNewTemplateThere()
         {
             Open(6);
-            Slide("label3");
+            Slide("TRightArrow");
             Ui.Answer(() => Menu("Add Template").PerformClick(), Ui.Type("New"), Ui.Accept);
             Assert.Equal("T5,New page 2 back", Page());
         }
@@ -164,7 +164,7 @@ namespace PTM.Tests
         public void RemovingTheLastTemplateOfAPageStepsBackAPage()
         {
             Open(6);
-            Slide("label3");
+            Slide("TRightArrow");
             Ui.Answer(() => TemplateMenu(0, "Remove").PerformClick(), Ui.Cancel);
             Assert.Equal("T5 page 2 back", Page());
             Ui.Answer(() => TemplateMenu(0, "Remove").PerformClick(), Ui.Accept);
@@ -227,7 +227,7 @@ namespace PTM.Tests
         public void SettingsChangePageSizeAndColourInPlaceAndTheEdgeByReopening()
         {
             Open(7);
-            Slide("label3");
+            Slide("TRightArrow");
             Ui.Answer(() => Menu("Settings").PerformClick(), f =>
             {
                 NumericUpDown perPage = f.Controls.OfType<NumericUpDown>().First();
