@@ -23,7 +23,7 @@ namespace PTM
         public string CurrGroupName;
         public string furtherAction;
         public bool autoSignIn;
-        public Bitmap bitmap1;
+        public Bitmap buttonGlow;
         // PTM is a 30-day trial from the first start; there is no licence in this code.
         public bool isTrial = true;
         public int trialDaysLeft;
@@ -141,13 +141,13 @@ namespace PTM
         }
 
         /// <summary>
-        /// Makes bitmap1, the picture of a template under the pointer: a button filled with the
+        /// Makes buttonGlow, the picture of a template under the pointer: a button filled with the
         /// colour.
         /// </summary>
         public void setTheme(string color)
         {
-            bitmap1 = new Bitmap(86, 43);
-            using (Graphics g = Graphics.FromImage(bitmap1))
+            buttonGlow = new Bitmap(86, 43);
+            using (Graphics g = Graphics.FromImage(buttonGlow))
             {
                 g.Clear(Color.FromName(color));
             }

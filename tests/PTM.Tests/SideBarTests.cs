@@ -237,7 +237,7 @@ namespace PTM.Tests
                 Ui.Accept(f);
             });
             Assert.Equal("T0,T1,T2 page 1 next", Page());
-            Assert.Equal(System.Drawing.Color.Crimson.ToArgb(), engine.bitmap1.GetPixel(0, 0).ToArgb());
+            Assert.Equal(System.Drawing.Color.Crimson.ToArgb(), engine.buttonGlow.GetPixel(0, 0).ToArgb());
             Ui.Answer(() => Menu("Settings").PerformClick(), f => { ((ComboBox)f.Controls["EdgeComboBox"]).SelectedItem = "Left"; Ui.Accept(f); });
             Ui.Pump(2000, () => bar.IsDisposed);
             Assert.True(bar.IsDisposed);
